@@ -51,7 +51,7 @@ public class Scnd_lvl_EnemyMover : MonoBehaviour
     }
     public void Fade(int n)
     {
-        Fader.gameObject.GetComponent<gameplay_Fade>().FadeIn();
+        Fader.GetComponent<gameplay_Fade>().FadeIn();
     }
     public void StartGameplay()
     {

@@ -48,7 +48,6 @@ namespace UnityEngine
             Array.ForEach(this.components, component => component.gameObject = this);
         }
 
-        public GameObject gameObject => this;
         public T GetComponent<T>() { return components.OfType<T>().FirstOrDefault(); }
         public void SetActive(bool value) { Print("active " + value); }
         internal void Print(string what) { Console.WriteLine(name + ": " + what); }
